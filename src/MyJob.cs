@@ -5,21 +5,10 @@ using System.Windows.Forms;
 using System.Threading;
 using Microsoft.VisualBasic;
 using WinAutomation.Shared.Runtime.Variants;
-using WinAutomation.Java.Runtime;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting.Messaging;
 using WinAutomation.Actions.Runtime.VariablesActions;
-using WinAutomation.Actions.Runtime.SystemActions;
-using WinAutomation.Actions.Runtime.UIAutomationActions;
-using WinAutomation.Actions.Runtime.WaitActions;
-using WinAutomation.Actions.Runtime.MouseAndKeyboardActions;
-using WinAutomation.Actions.Runtime.Conditionals;
-using WinAutomation.Actions.Runtime.WinAutomationActions;
-using WinAutomation.Actions.Runtime.FileFolderActions;
-using WinAutomation.Actions.Runtime.WindowsActions;
-using WinAutomation.Actions.Runtime.DisplayActions;
-using WinAutomation.Actions.Runtime.TextActions;
 namespace WinAutomation.Actions.Runtime
 {
 	/// <summary>
