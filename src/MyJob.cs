@@ -1454,7 +1454,8 @@ namespace WinAutomation.Actions.Runtime
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		// The client window is closed in every case, including after an F login. IDs 1080601 and
-		// 1080602 set error so that Alt+F4 is tried instead, and 1080603 stops the job.
+		// 1080602 set error so that Alt+F4 is tried instead while the window is still open, and
+		// 1080603 stops the job.
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 64, "Close Window", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//57783bec-568e-42cd-b520-45e418b805ec
@@ -1494,11 +1495,12 @@ namespace WinAutomation.Actions.Runtime
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		// error is True here only if closing the window failed with one of the two IDs above. The
-		// password-retry path clears error before it leaves the loop.
+		// password-retry path clears error before it leaves the loop. A window that taskkill has
+		// already ended is not open, and Alt+F4 would then reach whatever window has focus.
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 65, "If", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d95b9a2f-3f8b-4fbe-bfb4-46d941dbede3
-		if (Conditionals.If(_Variables["error"] , new TextVariant("True") , 		ConditionalOperators.Equal , false)) {
+		if (Conditionals.If(_Variables["error"] , new TextVariant("True") , 		ConditionalOperators.Equal , false) && Conditionals.IsWindowOpen(_Variables["fortinstance"] , null , null , 0)) {
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 66, "Set Variable", false);

@@ -50,9 +50,10 @@ namespace WinAutomation.Actions.Runtime
 				default: return !If(left, right, ConditionalOperators.Is_Empty, ignoreCase);
 			}
 		}
-		/// <summary>Whether a window with this title and class is open on the stand-in desktop.</summary>
+		/// <summary>Mode 0: whether the window is still open; else whether one with this title and class is.</summary>
 		public static bool IsWindowOpen(Variant window, Variant title, Variant windowClass, int mode)
 		{
+			if (mode == 0) { return Desktop.Find(window) != null; }
 			return Desktop.Windows.Exists(w => w.Title == title.ToString() && w.Class == windowClass.ToString());
 		}
 		/// <summary>Ends the job: Execute reports the message against the step that called this.</summary>

@@ -40,7 +40,7 @@ namespace WinAutomation.Actions.Runtime
 	public static class Desktop
 	{
 		public static readonly List<Window> Windows = new List<Window>();
-		/// <summary>The last window started or clicked, while it is open.</summary>
+		/// <summary>The last window started or clicked; when it closes, the newest one left.</summary>
 		public static Window Active;
 		public static void Open(Window window)
 		{
@@ -50,7 +50,7 @@ namespace WinAutomation.Actions.Runtime
 		public static void Close(Window window)
 		{
 			Windows.Remove(window);
-			if (Active == window) { Active = null; }
+			if (Active == window) { Active = Windows.LastOrDefault(); }
 		}
 		/// <summary>Each stand-in program writes one line for each thing it does.</summary>
 		public static void Say(string program, string text)

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using WinAutomation.Actions.Runtime;
+using WinAutomation.Shared.Runtime.Variants;
 using Xunit;
 // Dependence finds the automation by its process name, so two runs at once would see each other.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -87,6 +89,34 @@ public class JobTests : IDisposable
 		AssertInOrder(output, "FortiClient: ended, connection as bob closed", "Sucess!!!");
 		Assert.DoesNotContain("vpncli: started", output);
 		Assert.DoesNotContain("FortiClient: connected", output);
+	}
+	/// <summary>MyJob that runs DisconectAll alone for a mode, with no settings read.</summary>
+	class DisconnectingJob : MyJob
+	{
+		public DisconnectingJob(string mode)
+		{
+			InitializeVariables();
+			_Variables["commandlinearguments"] = new TextVariant(mode);
+			typeof(MyJob).GetMethod("DisconectAll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { false });
+		}
+	}
+	[Fact]
+	public void EndingAConnectedFortiClientLeavesOtherWindowsOpen()
+	{
+		string store = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vpn_connections.txt");
+		File.WriteAllText(store, "FortiClient=bob");
+		Window editor = new Window("notepad", "notes.txt - Notepad", "Notepad");
+		Desktop.Open(editor);
+		try
+		{
+			new DisconnectingJob("C");
+			Assert.Contains(editor, Desktop.Windows);
+		}
+		finally
+		{
+			File.Delete(store);
+			Desktop.Close(editor);
+		}
 	}
 	[Fact]
 	public void WithoutTheAutomationRunningTheJobEndsThroughError()
