@@ -430,10 +430,10 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 1, "If File Exists", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//6b1f5c43-66ed-4d79-8f51-713c0f8a6562
-		string myv=(
+		string settingsFile=(
 		new TextVariant("")+
 		_Variables["originpath"]+
-		new TextVariant("\\\\VPNVariables.txt")). 		ToString(); if (!File.Exists(myv)) {
+		new TextVariant("\\\\VPNVariables.txt")). 		ToString(); if (!File.Exists(settingsFile)) {
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 3, "Write Text to File", false);
@@ -565,8 +565,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 9, "For Each", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d26953c8-a391-4212-b512-a8be9b586cc0
-		{foreach (object qwm in _Variables["value"]) {
-		_Variables["item"] = Variant.CreateVariant(qwm);
+		{foreach (object item in _Variables["value"]) {
+		_Variables["item"] = Variant.CreateVariant(item);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		// Only entries containing ":" are parsed. Headers, blank lines and the hint line are
@@ -691,8 +691,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 25, "For Each", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//0fa30d86-b149-40ca-8a4d-f092b9421345
-		{foreach (object lvj in _Variables["ciscomethodvalue"]) {
-		_Variables["currentitem"] = Variant.CreateVariant(lvj);
+		{foreach (object currentItem in _Variables["ciscomethodvalue"]) {
+		_Variables["currentitem"] = Variant.CreateVariant(currentItem);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 26, "Trim Text", false);
@@ -1178,17 +1178,17 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 32, "Loop", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//1805ce47-8e4d-48f3-8072-294bbd6561d0
-		Variant kfw = Variant.CreateVariant(new NumericVariant(0));
-		if (!(kfw is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
+		Variant backspacesFrom = Variant.CreateVariant(new NumericVariant(0));
+		if (!(backspacesFrom is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
 		// The loop runs from 0 to Length + 9 inclusive, so it sends Length + 10 backspaces. For an
 		// 8-character password it sends 18.
-		Variant svg = Variant.CreateVariant(_Variables["passwordforti"].GetProperty("Length") + 				new NumericVariant(9));
-		if (!(svg is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
-		Variant navs = Variant.CreateVariant(new NumericVariant(1));
-		if (!(navs is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
+		Variant backspacesTo = Variant.CreateVariant(_Variables["passwordforti"].GetProperty("Length") + 				new NumericVariant(9));
+		if (!(backspacesTo is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
+		Variant backspacesBy = Variant.CreateVariant(new NumericVariant(1));
+		if (!(backspacesBy is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
 		// This loop condition covers both counting directions and includes the end value. With
 		// start 0 and end E >= 0 the body runs E + 1 times.
-		for (Variant ieh = kfw ; 		(kfw < svg && ieh < svg) || 		(kfw > svg && ieh > svg) || 		ieh == svg ; ieh += navs) {
+		for (Variant backspace = backspacesFrom ; 		(backspacesFrom < backspacesTo && backspace < backspacesTo) || 		(backspacesFrom > backspacesTo && backspace > backspacesTo) || 		backspace == backspacesTo ; backspace += backspacesBy) {
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 33, "Send Keys", false);
@@ -1216,17 +1216,17 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 35, "Loop", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//3bbdf8ac-97ab-467f-96c3-b461a548bbde
-		Variant wqe = Variant.CreateVariant(new NumericVariant(0));
-		if (!(wqe is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
+		Variant characterFrom = Variant.CreateVariant(new NumericVariant(0));
+		if (!(characterFrom is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
 		// End is Length - 1, so i walks every index of the password. For "abc", i = 0, 1, 2.
 		// passwordforti must not be empty: with Length 0 the end becomes -1, and i counts up away
 		// from it past the text.
-		Variant hmx = Variant.CreateVariant(_Variables["passwordforti"].GetProperty("Length") - 				new NumericVariant(1));
-		if (!(hmx is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
-		Variant asn = Variant.CreateVariant(new NumericVariant(1));
-		if (!(asn is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
-		for (Variant xxu = wqe ; 		(wqe < hmx && xxu < hmx) || 		(wqe > hmx && xxu > hmx) || 		xxu == hmx ; xxu += asn) {
-		_Variables["i"] = Variant.CreateVariant(xxu);
+		Variant characterTo = Variant.CreateVariant(_Variables["passwordforti"].GetProperty("Length") - 				new NumericVariant(1));
+		if (!(characterTo is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
+		Variant characterBy = Variant.CreateVariant(new NumericVariant(1));
+		if (!(characterBy is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
+		for (Variant i = characterFrom ; 		(characterFrom < characterTo && i < characterTo) || 		(characterFrom > characterTo && i > characterTo) || 		i == characterTo ; i += characterBy) {
+		_Variables["i"] = Variant.CreateVariant(i);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		// The password is sent one character per SendKeystrokes call, indexed by i.
@@ -1564,19 +1564,19 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "CiscoVPN", currentActionOfJobFunction = 2, "Loop", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//6138ee28-b96b-4ec7-a7ff-a6c76747d704
-		Variant qkw = Variant.CreateVariant(new NumericVariant(0));
-		if (!(qkw is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
+		Variant answerFrom = Variant.CreateVariant(new NumericVariant(0));
+		if (!(answerFrom is NumericVariant)) { throw new InvalidCastException("<Start From> must contain a numeric value"); }
 		// The loop covers indexes 0 to Count - 2 inclusive, so every answer except the last is
 		// entered here. With ["Y", "grp", "usr", "pwd"], Count 4, indexes 0, 1 and 2 are entered.
 		// The list must hold at least two answers.
-		Variant qbw = Variant.CreateVariant(_Variables["ciscomethodsconnect"].GetProperty("Count") - 				new NumericVariant(2));
-		if (!(qbw is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
-		Variant hiy = Variant.CreateVariant(new NumericVariant(1));
-		if (!(hiy is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
-		for (Variant rvk = qkw ; 		(qkw < qbw && rvk < qbw) || 		(qkw > qbw && rvk > qbw) || 		rvk == qbw ; rvk += hiy) {
+		Variant answerTo = Variant.CreateVariant(_Variables["ciscomethodsconnect"].GetProperty("Count") - 				new NumericVariant(2));
+		if (!(answerTo is NumericVariant)) { throw new InvalidCastException("<End To> must contain a numeric value"); }
+		Variant answerBy = Variant.CreateVariant(new NumericVariant(1));
+		if (!(answerBy is NumericVariant)) { throw new InvalidCastException("<Increment By> must contain a numeric value"); }
+		for (Variant loopIndex = answerFrom ; 		(answerFrom < answerTo && loopIndex < answerTo) || 		(answerFrom > answerTo && loopIndex > answerTo) || 		loopIndex == answerTo ; loopIndex += answerBy) {
 		// loopindex keeps its last value after the loop, Count - 2, which the final step uses to
 		// reach the last answer.
-		_Variables["loopindex"] = Variant.CreateVariant(rvk);
+		_Variables["loopindex"] = Variant.CreateVariant(loopIndex);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		// One second between prompts gives the client time to show the next one before text is
