@@ -1301,7 +1301,7 @@ namespace WinAutomation.Actions.Runtime
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		// Waits for the result for up to 33 rounds of about 1 s each. The loop ends early when the
 		// dialog appears or when the field check below succeeds.
-		while (Variant.CreateVariant(_Variables["limit"]) < Variant.CreateVariant(new NumericVariant(33)))
+		while (_Variables["limit"] < new NumericVariant(33))
 		{
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -1310,7 +1310,7 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 42, "If Window", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//71194bd9-78c9-423a-9421-ebfe9d3637b8
-		if (Conditionals.IsWindowOpen(null , 			Variant.CreateVariant(new TextVariant("Atenção")) , 			Variant.CreateVariant(new TextVariant("#32770")) , 1)) {
+		if (Conditionals.IsWindowOpen(null , 			new TextVariant("Atenção") , 			new TextVariant("#32770") , 1)) {
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 43, "Set Variable", false);
