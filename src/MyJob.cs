@@ -124,11 +124,10 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Main", currentActionOfJobFunction = 3, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//392b8954-75eb-4d52-b89d-9d07dcf3ef6f
-		Variant mpv =new TextVariant("") ; 
 		// hmlambient is cleared here. The branches below and in Dependence test it for empty or
 		// non-empty.
 		Variant sie = Variant.CreateVariant(_Variables["hmlambient"]);
-		Variables.SetVariable(mpv , ref sie);
+		Variables.SetVariable(new TextVariant("") , ref sie);
 		_Variables["hmlambient"] = sie;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -145,9 +144,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Main", currentActionOfJobFunction = 5, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//fa941c9a-07e7-4c6b-b4ed-9511fec902bb
-		Variant lwv =new TextVariant("C:\\AutomationsRoomDEV\\VPNConnectAutomation") ; 
 		Variant exh = Variant.CreateVariant(_Variables["originpath"]);
-		Variables.SetVariable(lwv , ref exh);
+		Variables.SetVariable(new TextVariant("C:\\AutomationsRoomDEV\\VPNConnectAutomation") , ref exh);
 		_Variables["originpath"] = exh;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -196,9 +194,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Main", currentActionOfJobFunction = 10, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d3cc412b-4c91-48d2-b496-612584ce33d7
-		Variant t4r =new TextVariant("To run this application, you need to send a parameter - (C or F)") ; 
 		Variant doy = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(t4r , ref doy);
+		Variables.SetVariable(new TextVariant("To run this application, you need to send a parameter - (C or F)") , ref doy);
 		_Variables["info"] = doy;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -225,9 +222,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Main", currentActionOfJobFunction = 14, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//f61e0500-e116-4c74-bf8f-f58efee25c52
-		Variant ueq =     _Variables["commandlinearguments"][new NumericVariant(0)]; 
 		Variant rly = Variant.CreateVariant(_Variables["commandlinearguments"]);
-		Variables.SetVariable(ueq , ref rly);
+		Variables.SetVariable(_Variables["commandlinearguments"][new NumericVariant(0)] , ref rly);
 		_Variables["commandlinearguments"] = rly;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -322,9 +318,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1100901: {
 		try {
 		//135c8171-a7f4-4b2f-8884-8ced00a030e0
-		Variant qxo =new TextVariant("We cant find the \"robo_vpn_connect\" automation, please, check if the automation name as changed") ; 
 		Variant oa5 = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(qxo , ref oa5);
+		Variables.SetVariable(new TextVariant("We cant find the \"robo_vpn_connect\" automation, please, check if the automation name as changed") , ref oa5);
 		_Variables["info"] = oa5;
 		}
 		catch (Exception)
@@ -349,9 +344,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Dependence", currentActionOfJobFunction = 6, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//2501ada9-128f-4160-845d-a626fe0d0319
-		Variant si0 =new TextVariant("We cant find the \"automation_vpn_connect\" automation, please, check if the automation name as changed") ; 
 		Variant pi1 = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(si0 , ref pi1);
+		Variables.SetVariable(new TextVariant("We cant find the \"automation_vpn_connect\" automation, please, check if the automation name as changed") , ref pi1);
 		_Variables["info"] = pi1;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -398,9 +392,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "Dependence", currentActionOfJobFunction = 12, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//822d4194-2086-46ec-8f60-9c19b550222d
-		Variant xbf =     _Variables["originpath"].GetProperty("Count") - 		new NumericVariant(1) ; 
 		Variant d3k = Variant.CreateVariant(_Variables["originsize"]);
-		Variables.SetVariable(xbf , ref d3k);
+		Variables.SetVariable(_Variables["originpath"].GetProperty("Count") - 		new NumericVariant(1) , ref d3k);
 		_Variables["originsize"] = d3k;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -601,9 +594,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 14, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d0ac9375-bffc-4afe-9fa9-bfd49bb05d78
-		Variant wdk =     _Variables["value"][new NumericVariant(1)]; 
 		Variant men = Variant.CreateVariant(_Variables["ciscopath"]);
-		Variables.SetVariable(wdk , ref men);
+		Variables.SetVariable(_Variables["value"][new NumericVariant(1)] , ref men);
 		_Variables["ciscopath"] = men;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -626,9 +618,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 17, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d1351f76-e373-46d0-a2ff-4e62ecf64ff2
-		Variant xri =     _Variables["value"][new NumericVariant(1)]; 
 		Variant mmr = Variant.CreateVariant(_Variables["fortipath"]);
-		Variables.SetVariable(xri , ref mmr);
+		Variables.SetVariable(_Variables["value"][new NumericVariant(1)] , ref mmr);
 		_Variables["fortipath"] = mmr;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -649,9 +640,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 20, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//d148df28-f11a-4498-8326-abbeb510887a
-		Variant r5z =     _Variables["value"][new NumericVariant(1)]; 
 		Variant a6r = Variant.CreateVariant(_Variables["provider"]);
-		Variables.SetVariable(r5z , ref a6r);
+		Variables.SetVariable(_Variables["value"][new NumericVariant(1)] , ref a6r);
 		_Variables["provider"] = a6r;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -706,9 +696,7 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 27, "Add Item to List", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//0af50877-c238-469d-9381-c51e7fa40c4b
-		Variant ilk =     _Variables["ciscomethodsconnect"]; 
-		Variant hzd = _Variables["currentitem"];
-		Variables.AddItemToList(ilk , hzd);
+		Variables.AddItemToList(_Variables["ciscomethodsconnect"] , _Variables["currentitem"]);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 28, "End Loop", false);
@@ -727,9 +715,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 30, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//7ffd13d4-6149-4e48-968f-a63c7b759d8f
-		Variant ks3 =     _Variables["value"][new NumericVariant(1)]; 
 		Variant iqh = Variant.CreateVariant(_Variables["userforti"]);
-		Variables.SetVariable(ks3 , ref iqh);
+		Variables.SetVariable(_Variables["value"][new NumericVariant(1)] , ref iqh);
 		_Variables["userforti"] = iqh;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -752,9 +739,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "VariableManager", currentActionOfJobFunction = 33, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//5bc57022-91ca-4d90-808b-29b2f366189d
-		Variant wq3 =     _Variables["value"][new NumericVariant(1)]; 
 		Variant nu2 = Variant.CreateVariant(_Variables["passwordforti"]);
-		Variables.SetVariable(wq3 , ref nu2);
+		Variables.SetVariable(_Variables["value"][new NumericVariant(1)] , ref nu2);
 		_Variables["passwordforti"] = nu2;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -871,9 +857,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1: {
 		try {
 		//65bac03b-a8f9-41bb-8b6c-db78f0a58a0c
-		Variant uyv =new TextVariant("Instance not found, FORTCLIENT") ; 
 		Variant orv = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(uyv , ref orv);
+		Variables.SetVariable(new TextVariant("Instance not found, FORTCLIENT") , ref orv);
 		_Variables["info"] = orv;
 		}
 		catch (Exception)
@@ -899,9 +884,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1090201: {
 		try {
 		//9c35a9f2-8a89-4cb9-933a-341c0d179af1
-		Variant eps =new TextVariant("True") ; 
 		Variant nwq = Variant.CreateVariant(_Variables["imagenotfound"]);
-		Variables.SetVariable(eps , ref nwq);
+		Variables.SetVariable(new TextVariant("True") , ref nwq);
 		_Variables["imagenotfound"] = nwq;
 		}
 		catch (Exception)
@@ -911,9 +895,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1090202: {
 		try {
 		//8916d8d5-78be-40ba-8091-6fccabefb2c0
-		Variant uov =new TextVariant("True") ; 
 		Variant zhs = Variant.CreateVariant(_Variables["imagenotfound"]);
-		Variables.SetVariable(uov , ref zhs);
+		Variables.SetVariable(new TextVariant("True") , ref zhs);
 		_Variables["imagenotfound"] = zhs;
 		}
 		catch (Exception)
@@ -923,9 +906,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1090203: {
 		try {
 		//bc6b105c-f70d-4e67-bd4b-009bf87b1f4a
-		Variant omd =new TextVariant("True") ; 
 		Variant ncr = Variant.CreateVariant(_Variables["imagenotfound"]);
-		Variables.SetVariable(omd , ref ncr);
+		Variables.SetVariable(new TextVariant("True") , ref ncr);
 		_Variables["imagenotfound"] = ncr;
 		}
 		catch (Exception)
@@ -949,9 +931,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 13, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//ce73e2fd-a956-4266-b863-b3284771bd30
-		Variant blh =new TextVariant("False") ; 
 		Variant cai = Variant.CreateVariant(_Variables["imagenotfound"]);
-		Variables.SetVariable(blh , ref cai);
+		Variables.SetVariable(new TextVariant("False") , ref cai);
 		_Variables["imagenotfound"] = cai;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		// The click is tried at most twice, 1 s apart. The first failure with ID 1 raises tries
@@ -1085,9 +1066,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1: {
 		try {
 		//71a3e19f-5ca1-4a55-8a8a-ac3506eae1dd
-		Variant dlq =new TextVariant("Element click error") ; 
 		Variant wcf = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(dlq , ref wcf);
+		Variables.SetVariable(new TextVariant("Element click error") , ref wcf);
 		_Variables["info"] = wcf;
 		}
 		catch (Exception)
@@ -1160,9 +1140,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1: {
 		try {
 		//aa2e746b-b99a-45f4-a1f7-e55738c8c963
-		Variant yfo =new TextVariant("Element click error") ; 
 		Variant gvb = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(yfo , ref gvb);
+		Variables.SetVariable(new TextVariant("Element click error") , ref gvb);
 		_Variables["info"] = gvb;
 		}
 		catch (Exception)
@@ -1272,9 +1251,8 @@ namespace WinAutomation.Actions.Runtime
 		case 1: {
 		try {
 		//3ab975f5-d25e-48c2-87ca-4895c03e8fea
-		Variant lsn =new TextVariant("Element click error") ; 
 		Variant aey = Variant.CreateVariant(_Variables["info"]);
-		Variables.SetVariable(lsn , ref aey);
+		Variables.SetVariable(new TextVariant("Element click error") , ref aey);
 		_Variables["info"] = aey;
 		}
 		catch (Exception)
@@ -1291,9 +1269,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 40, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//7ef89baf-b14e-46ff-93b9-5df7bd2534c9
-		Variant iom =new NumericVariant(0) ; 
 		Variant xpv = Variant.CreateVariant(_Variables["limit"]);
-		Variables.SetVariable(iom , ref xpv);
+		Variables.SetVariable(new NumericVariant(0) , ref xpv);
 		_Variables["limit"] = xpv;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -1316,9 +1293,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 43, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//4a678811-6ec0-4da5-9796-0848defbf41b
-		Variant fww =new TextVariant("True") ; 
 		Variant euw = Variant.CreateVariant(_Variables["error"]);
-		Variables.SetVariable(fww , ref euw);
+		Variables.SetVariable(new TextVariant("True") , ref euw);
 		_Variables["error"] = euw;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -1373,9 +1349,8 @@ namespace WinAutomation.Actions.Runtime
 		// error is cleared so the next round, or the next run of this function, starts from False.
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//6c162f53-18c5-40cb-bdfd-b5e54e62c339
-		Variant ms0 =new TextVariant("False") ; 
 		Variant ske = Variant.CreateVariant(_Variables["error"]);
-		Variables.SetVariable(ms0 , ref ske);
+		Variables.SetVariable(new TextVariant("False") , ref ske);
 		_Variables["error"] = ske;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
@@ -1467,9 +1442,8 @@ namespace WinAutomation.Actions.Runtime
 		 case 1080601: {
 		 try {
 		 //4a92b902-7f70-490e-85af-128ab02a935c
-		 Variant pjl =new TextVariant("True") ; 
 		 Variant ayg = Variant.CreateVariant(_Variables["error"]);
-		 Variables.SetVariable(pjl , ref ayg);
+		 Variables.SetVariable(new TextVariant("True") , ref ayg);
 		 _Variables["error"] = ayg;
 		 }
 		 catch (Exception)
@@ -1479,9 +1453,8 @@ namespace WinAutomation.Actions.Runtime
 		 case 1080602: {
 		 try {
 		 //564e1871-f618-4af7-be34-3cc2c9dad73f
-		 Variant col =new TextVariant("True") ; 
 		 Variant awf = Variant.CreateVariant(_Variables["error"]);
-		 Variables.SetVariable(col , ref awf);
+		 Variables.SetVariable(new TextVariant("True") , ref awf);
 		 _Variables["error"] = awf;
 		 }
 		 catch (Exception)
@@ -1506,9 +1479,8 @@ namespace WinAutomation.Actions.Runtime
 		OnEnteringStep(nameOfFunctionUnderExecution = "DisconectAll", currentActionOfJobFunction = 66, "Set Variable", false);
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		//8e9cbaab-95d2-45f3-b056-79b54b96faa9
-		Variant ntt =new TextVariant("False") ; 
 		Variant hft = Variant.CreateVariant(_Variables["error"]);
-		Variables.SetVariable(ntt , ref hft);
+		Variables.SetVariable(new TextVariant("False") , ref hft);
 		_Variables["error"] = hft;
 		if (JobStopRequestReceived) { throw new JobStoppedAbruptlyException(); }
 		tries = 0;
